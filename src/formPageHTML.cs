@@ -67,13 +67,13 @@ namespace AfficheLivre
                     int IndexRepLivre = currentDir.IndexOf(NomLivre);
                     textBoxDossier.Text = currentDir.Substring(IndexRepLivre);
                     DossierVoulu = textBoxDossier.Text;
-                    // Counts the backslashes in the path from the book folder onward; each level
+                    // Counts the path separators in the path from the book folder onward; each level
                     // gives one "../" so that links to UI.css and Trait.gif written in the page
                     // point back to the book's root folder. Example: "Livre\Chap1\Sec2" gives two
                     // levels and "../../".
                     while (IndexRepLivre > 0)
                     {
-                        IndexRepLivre = DossierVoulu.IndexOf(@"\");
+                        IndexRepLivre = DossierVoulu.IndexOf(Path.DirectorySeparatorChar);
                         if (IndexRepLivre > 0)
                         {
                             nMots++;
@@ -94,6 +94,7 @@ namespace AfficheLivre
 
                     NomImageHTML = "";
                     AffichageFichiers("*.htm");
+                    AffichageFichiers("*.html");
                     if (listBoxNomFich.Items.Count > 0)
                     {
                         labFichExistant.Visible = true;// affichage des noms des fichiers
@@ -112,9 +113,9 @@ namespace AfficheLivre
                     currentDir = "";
                 }
             }
-            // The trailing backslash is added even after a refusal, so currentDir is "\" then;
-            // every later path is built as currentDir + file name.
-            currentDir += "\\";
+            // The trailing separator is added even after a refusal, so currentDir is the separator
+            // alone then; every later path is built as currentDir + file name.
+            currentDir += Path.DirectorySeparatorChar;
             folderBrowserDialog1.Dispose();
         }
 
@@ -124,8 +125,8 @@ namespace AfficheLivre
             try
             {
                 
-                // Only the top level of currentDir is listed; "*.htm" also matches ".html" files
-                // through the short-name rule of Windows file search.
+                // Only the top level of currentDir is listed; on Windows "*.htm" also matches
+                // ".html" files through the short-name rule, so a name already listed is skipped.
                 string[] fileList = Directory.GetFiles(currentDir, TypeFich);
                 foreach (string file in fileList)
                 {
@@ -139,7 +140,10 @@ namespace AfficheLivre
                         MessageBox.Show(ex.Message, "Fichier non trouvé", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         continue;
                     }
-                    listBoxNomFich.Items.Add(FI.Name);
+                    if (!listBoxNomFich.Items.Contains(FI.Name))
+                    {
+                        listBoxNomFich.Items.Add(FI.Name);
+                    }
                 }
                
              }
@@ -225,10 +229,11 @@ namespace AfficheLivre
             {
                 //la dernière table
                 fin = Fichier.LastIndexOf("</TABLE>");
-                // Only when the last </TABLE> lies more than 25 characters before the end of the
-                // file is the block from the first <TABLE to that last </TABLE> taken as the image
-                // table; otherwise the search moves to a second <TABLE after the first one.
-                if ((fin > 0) & (fin < Fichier.Length - 25))
+                // Only when the last </TABLE> lies at least 25 characters before the end of the
+                // file (the shortest ending this form writes after its table, with one-character
+                // newlines) is the block from the first <TABLE to that last </TABLE> taken as the
+                // image table; otherwise the search moves to a second <TABLE after the first one.
+                if ((fin > 0) & (fin <= Fichier.Length - 25))
                 {
                     // Same index as deb, found again; the table text includes the closing tag,
                     // hence the + 8 for "</TABLE>".
@@ -268,6 +273,11 @@ namespace AfficheLivre
             {
                 radioBtonCentre.Checked = true;
             }
+            if (fin == -1)
+            {
+                //ni table ni image : recherche après Texte 1
+                fin = Fichier.IndexOf("</p>") + 4;
+            }
             //Recherche Texte 2
             Texte2HTML = extractionBalise("p", Fichier.Substring(fin));
 
@@ -298,7 +308,7 @@ namespace AfficheLivre
                     deb = "<IMG SRC=".Length;
                     fin = ChaineImage.IndexOf("BORDER");
                 }
-                NomImage = ChaineImage.Substring(deb, fin - deb);
+                NomImage = ChaineImage.Substring(deb, fin - deb).Trim();
                 pictureBox1.ImageLocation = currentDir + NomImage;
                 labNomImage.Text = NomImage;
                 labNI.Visible = true;
@@ -422,9 +432,7 @@ namespace AfficheLivre
             {
                 if (radioBtonCentre.Checked)
                 {
-                    // Centring uses the active form's width, not this form's, so it is correct
-                    // only while this form has focus.
-                    groupBox1.Left = (Form.ActiveForm.Width - groupBox1.Width) / 2;
+                    groupBox1.Left = (Width - groupBox1.Width) / 2;
                 }
 
                 if (radioBtonDroite.Checked)
@@ -447,7 +455,7 @@ namespace AfficheLivre
         private void radioBtonCentre_CheckedChanged(object sender, EventArgs e)
         {
             groupBox2.Visible = false;
-            groupBox1.Left = (Form.ActiveForm.Width - groupBox1.Width) / 2;
+            groupBox1.Left = (Width - groupBox1.Width) / 2;
         }
 
         //------------------------------------------------------------------
