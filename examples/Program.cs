@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace AfficheLivre
@@ -54,28 +55,23 @@ namespace AfficheLivre
         static void EcrireArbre(string[] args)
         {
             int nbCrit = args.Length - 2;
-            String[][] descriptifs = new String[nbCrit + 1][];
-            int maxDesc = 0;
+            int[] nbDoc = new int[nbCrit + 1];
+            String[,] descriptif = new String[nbCrit + 1, args.Max(a => a.Split(',').Length) + 1];
             TreeView arbre = new TreeView();
             TreeNode racine = arbre.Nodes.Add(args[2]);
             racine.Tag = 1;
-            descriptifs[1] = new String[0];
             for (int k = 2; k <= nbCrit; k++)
             {
                 String[] parties = args[k + 1].Split(new char[] { '=' }, 2);
-                TreeNode noeud = racine.Nodes.Add(parties[0]);
-                noeud.Tag = k;
-                descriptifs[k] = parties.Length > 1 ? parties[1].Split(',') : new String[0];
-                maxDesc = Math.Max(maxDesc, descriptifs[k].Length);
-            }
-            int[] nbDoc = new int[nbCrit + 1];
-            String[,] descriptif = new String[nbCrit + 1, maxDesc + 1];
-            for (int k = 1; k <= nbCrit; k++)
-            {
-                nbDoc[k] = descriptifs[k].Length;
-                for (int h = 1; h <= nbDoc[k]; h++)
+                racine.Nodes.Add(parties[0]).Tag = k;
+                if (parties.Length > 1)
                 {
-                    descriptif[k, h] = descriptifs[k][h - 1];
+                    String[] descriptifs = parties[1].Split(',');
+                    nbDoc[k] = descriptifs.Length;
+                    for (int h = 1; h <= nbDoc[k]; h++)
+                    {
+                        descriptif[k, h] = descriptifs[h - 1];
+                    }
                 }
             }
             using (StreamWriter fichier = new StreamWriter(args[1]))

@@ -16,15 +16,14 @@ namespace AfficheLivre.Tests
         static System.Windows.Forms.Timer attente;
 
         //---------------------------------------------------------------------
-        // Répond dans l'ordre aux fenêtres modales qui s'ouvrent ; rend leurs titres. Les réponses
+        // Répond dans l'ordre aux fenêtres modales qui s'ouvrent ; rend celles-ci. Les réponses
         // qu'un test en échec a laissées en attente sont abandonnées.
-        public static List<String> Repondre(params Action<Form>[] reponses)
+        public static List<Form> Repondre(params Action<Form>[] reponses)
         {
             if (attente != null)
             {
                 attente.Dispose();
             }
-            List<String> titres = new List<String>();
             List<Form> repondues = new List<Form>();
             Queue<Action<Form>> suite = new Queue<Action<Form>>(reponses);
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -34,7 +33,6 @@ namespace AfficheLivre.Tests
                 if (modale.Modal && modale.Visible && !repondues.Contains(modale))
                 {
                     repondues.Add(modale);
-                    titres.Add(modale.Text);
                     Action<Form> reponse = suite.Dequeue();
                     if (suite.Count == 0)
                     {
@@ -45,7 +43,7 @@ namespace AfficheLivre.Tests
             };
             timer.Start();
             attente = timer;
-            return titres;
+            return repondues;
         }
 
         //---------------------------------------------------------------------

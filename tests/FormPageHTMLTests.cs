@@ -50,7 +50,7 @@ namespace AfficheLivre.Tests
         //---------------------------------------------------------------------
         // Parcourir : le dialogue s'ouvre sur le livre ; sousDossier null choisit le dossier
         // au-dessus du livre.
-        List<string> Parcourir(string sousDossier, params Action<Form>[] suite)
+        List<Form> Parcourir(string sousDossier, params Action<Form>[] suite)
         {
             Action<Form> choix = f =>
             {
@@ -60,9 +60,9 @@ namespace AfficheLivre.Tests
                 arbre.SelectedNode = sousDossier == null ? livre.Parent : livre.Nodes.Cast<TreeNode>().First(n => n.Text == sousDossier);
                 Dialogue.Ok(f);
             };
-            List<string> titres = Dialogue.Repondre(new[] { choix }.Concat(suite).ToArray());
+            List<Form> dialogues = Dialogue.Repondre(new[] { choix }.Concat(suite).ToArray());
             Dialogue.Cliquer(form, "btonParcourir");
-            return titres;
+            return dialogues;
         }
 
         //---------------------------------------------------------------------
@@ -129,7 +129,7 @@ namespace AfficheLivre.Tests
             {
                 File.WriteAllText(chapitre + nom, "");
             }
-            Assert.Equal("Choisir un sous-dossier", Parcourir(null, Dialogue.Ok).Last());
+            Assert.Equal("Choisir un sous-dossier", Parcourir(null, Dialogue.Ok).Last().Text);
             Assert.False(Controle<ListBox>("listBoxNomFich").Visible);
             Assert.False(Controle<Button>("btonNouveau").Visible);
 
