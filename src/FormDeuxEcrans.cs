@@ -11,7 +11,7 @@ namespace AfficheLivre
         {
             InitializeComponent();
             this.BackColor = coulFond;
-            pictureBoxEcran.BackColor = coulFond;
+            pictureBoxEcran.BackColor = coulFondImage;
             CheminImage = ChemIma;
         }
 

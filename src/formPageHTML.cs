@@ -64,7 +64,7 @@ namespace AfficheLivre
                     int nMots = 0;
                     String DossierVoulu;
                     String DossierDepart = "";
-                    int IndexRepLivre = currentDir.IndexOf(NomLivre);
+                    int IndexRepLivre = currentDir.IndexOf(NomLivre, currentDir.StartsWith(DossierLivre) ? DossierLivre.Length : 0);
                     textBoxDossier.Text = currentDir.Substring(IndexRepLivre);
                     DossierVoulu = textBoxDossier.Text;
                     // Counts the path separators in the path from the book folder onward; each level
@@ -111,6 +111,7 @@ namespace AfficheLivre
                 {
                     MessageBox.Show("Ce dossier n'est pas un sous-dossier de ce livre", "Choisir un sous-dossier", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     currentDir = "";
+                    btonNouveau.Visible = false;
                 }
             }
             // The trailing separator is added even after a refusal, so currentDir is the separator
@@ -206,6 +207,10 @@ namespace AfficheLivre
             DossierFichierExistant = currentDir + NomPageHTML;
 
             Fichier = ouvertureFichierHTML(DossierFichierExistant);
+            if (Fichier == "")
+            {
+                return;
+            }
 
             TitleHTML = extractionBalise("title", Fichier);
             textBoxTitle.Text = TitleHTML;
@@ -301,7 +306,7 @@ namespace AfficheLivre
                 {
                     // guillemet ou apostrophe trouvé dans la chaine 'soit <IMG SRC="toto.JPG"
                     deb = "<IMG SRC=".Length + 1;//+1 pour ne pas prendre le guillemet ou l'apostrophes
-                    fin = ChaineImage.IndexOf("BORDER") - 1;//-1 pour sortir la guillemet ou l'apostrophes
+                    fin = ChaineImage.IndexOf("BORDER") - 2;//-2 pour sortir l'espace et le guillemet ou l'apostrophe
                 }
                 else
                 {
@@ -491,7 +496,7 @@ namespace AfficheLivre
             TailleImageHTML = " BORDER=0 WIDTH=" + textBoxL.Text + " HEIGHT=" + textBoxH.Text + ">";
             TextImageHTML = textImage.Text;
             Texte2HTML = textBoxFacultatif.Text;
-            StrHTML = Entete1HTML + UICSSHTML + SuiteEnteteHTML + TitleHTML + Entete2HTML + DebutBodyHTML + DebutTitre +
+            StrHTML = Entete1HTML.Replace("windows-1252", ut.WebName) + UICSSHTML + SuiteEnteteHTML + TitleHTML + Entete2HTML + DebutBodyHTML + DebutTitre +
                         TitrePageHTML + Suite1BodyHTML + CheminImagesHTML + Suite2BodyHTML + N200 + Suite2sBodyHTML +
                         Texte1HTML + FinTexte + Environment.NewLine;
 
@@ -562,8 +567,8 @@ namespace AfficheLivre
         {
             NomPageHTML = "Page1.htm";
 
-            // The meta tag always declares windows-1252 while the file itself is written in the
-            // encoding chosen in the combo box.
+            // The meta tag's windows-1252 is replaced at each save by the encoding chosen in the
+            // combo box, in which the file itself is written.
             Entete1HTML = "<html>" + Environment.NewLine + "<head>" + Environment.NewLine + "<meta http-equiv='Content-Language' content='fr'>" +
                         Environment.NewLine + "<meta http-equiv='Content-Type' content='text/html; charset=windows-1252'>" + Environment.NewLine + "<LINK REL='stylesheet' TYPE='text/css' HREF=";
             UICSSHTML = "'UI.css'";

@@ -125,14 +125,17 @@ namespace AfficheLivre.Tests
         [Fact]
         public void ParcourirRefuseUnDossierHorsDuLivreEtListeLesPagesDuSousDossier()
         {
-            foreach (string nom in new[] { "a.htm", "b.html", "c.txt" })
-            {
-                File.WriteAllText(chapitre + nom, "");
-            }
+            // Après un sous-dossier sans page, le refus retire aussi Nouveau fichier.
+            Parcourir("Chap1");
+            Assert.True(Controle<Button>("btonNouveau").Visible);
             Assert.Equal("Choisir un sous-dossier", Parcourir(null, Dialogue.Ok).Last().Text);
             Assert.False(Controle<ListBox>("listBoxNomFich").Visible);
             Assert.False(Controle<Button>("btonNouveau").Visible);
 
+            foreach (string nom in new[] { "a.htm", "b.html", "c.txt" })
+            {
+                File.WriteAllText(chapitre + nom, "");
+            }
             Parcourir("Chap1");
             Assert.Equal("MonLivre" + Path.DirectorySeparatorChar + "Chap1", Texte("textBoxDossier"));
             Assert.True(Controle<ListBox>("listBoxNomFich").Visible);
@@ -175,6 +178,7 @@ namespace AfficheLivre.Tests
             Ecrire("centre.html", "photo.jpg", Controle<RadioButton>("radioBtonCentre"), "", "Texte trois");
             Nouveau();
             Ecrire("sans.html", null, null, "", "Texte trois");
+            File.WriteAllText(chapitre + "guillemets.html", File.ReadAllText(chapitre + "centre.html").Replace("SRC=photo.jpg", "SRC=\"photo.jpg\""));
 
             Relire("gauche.html");
             Assert.True(Controle<RadioButton>("radioBtonGauche").Checked);
@@ -195,6 +199,12 @@ namespace AfficheLivre.Tests
             Assert.Equal(new[] { "photo.jpg", "", "Texte trois" }, new[] { "labNomImage", "textImage", "textBoxFacultatif" }.Select(Texte));
             Dialogue.Cliquer(form, "btonAutrePage");
 
+            // Une source entre guillemets, écrite hors de ce formulaire.
+            Relire("guillemets.html");
+            Assert.Equal("photo.jpg", Texte("labNomImage"));
+            Apercu(40);
+            Dialogue.Cliquer(form, "btonAutrePage");
+
             Relire("sans.html");
             Assert.Equal(new[] { "Texte un", "", "", "", "Texte trois" }, new[] { "textBoxTexte1", "labNomImage", "textBoxL", "textImage", "textBoxFacultatif" }.Select(Texte));
         }
@@ -208,6 +218,7 @@ namespace AfficheLivre.Tests
             Ecrire("utf7.html", null, null, "", "été + hiver");
             byte[] octets = File.ReadAllBytes(chapitre + "utf7.html");
             Assert.DoesNotContain(octets, o => o > 127);
+            Assert.Contains("charset=utf-7'>", Encoding.UTF7.GetString(octets));
             Assert.Contains("<p>été + hiver</p>", Encoding.UTF7.GetString(octets));
             Relire("utf7.html");
             Assert.Equal("été + hiver", Texte("textBoxFacultatif"));
