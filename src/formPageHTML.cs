@@ -186,13 +186,13 @@ namespace AfficheLivre
                  listBoxNomFich.Visible = false;
                 labFichExistant.Visible = false;
                 NomPageHTML = listBoxNomFich.SelectedItem.ToString();
-                AffichagePageHTLM();
+                AffichagePageHTML();
             }
 
         }
 
         //--------------------------------------------------------------
-        private void AffichagePageHTLM()
+        private void AffichagePageHTML()
         {
             string Fichier;
             int deb, fin, fin2;
