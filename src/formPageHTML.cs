@@ -407,9 +407,9 @@ namespace AfficheLivre
 
         private void btonChoisir_Click(object sender, EventArgs e)
         {
-            FormChoixImage form5 = new FormChoixImage(currentDir,couleurFond,couleurFondTexte);
-            form5.ShowDialog();
-            NomImage = form5.NomFichierImage;
+            FormChoixImage formChoixImage = new FormChoixImage(currentDir,couleurFond,couleurFondTexte);
+            formChoixImage.ShowDialog();
+            NomImage = formChoixImage.NomFichierImage;
             // The image form returns "Annuler" when no image was chosen; the name is still stored
             // in NomImage in that case.
             if (NomImage != "Annuler")
@@ -488,7 +488,7 @@ namespace AfficheLivre
             TitrePageHTML = textBoxTitrePage.Text;
             // The width of the separator image under the title follows the title length at 7.8
             // pixels per character: a 10-character title gives 78, cast down to an int.
-            String N200 = ((int)(TitrePageHTML.Length * 7.8)).ToString();
+            String LargeurTrait = ((int)(TitrePageHTML.Length * 7.8)).ToString();
             Texte1HTML = textBoxTexte1.Text;
             NomImageHTML = labNomImage.Text.Trim();
             // The size tag is always rebuilt from the two text boxes, so an empty box writes
@@ -497,7 +497,7 @@ namespace AfficheLivre
             TextImageHTML = textImage.Text;
             Texte2HTML = textBoxFacultatif.Text;
             StrHTML = Entete1HTML.Replace("windows-1252", ut.WebName) + UICSSHTML + SuiteEnteteHTML + TitleHTML + Entete2HTML + DebutBodyHTML + DebutTitre +
-                        TitrePageHTML + Suite1BodyHTML + CheminImagesHTML + Suite2BodyHTML + N200 + Suite2sBodyHTML +
+                        TitrePageHTML + Suite1BodyHTML + CheminImagesHTML + Suite2BodyHTML + LargeurTrait + Suite2sBodyHTML +
                         Texte1HTML + FinTexte + Environment.NewLine;
 
             // With no text next to the image, the image is centred on its own and only written if
